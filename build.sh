@@ -1,0 +1,12 @@
+set -e
+apt-get update
+apt-get install -y mono-complete xvfb
+dotnet build 001_part -o out
+dotnet build 002_part -o out
+cd out
+touch md5.py optparse.py os.py ntpath.py stat.py UserDict.py types.py textwrap.py string.py
+cp ../*/src/*.py ../stubs/* ../*.py .
+csharp -r:IronPython.dll <<EOF
+IronPython.Hosting.Python.CreateEngine().Execute(@"import clr
+for f in '$(echo *.py)'.split():clr.CompileModules(f[:-3]+'.dll',f)");
+EOF
