@@ -1,8 +1,8 @@
 set -e
 apt-get update
 apt-get install -y mono-complete xvfb
-dotnet build 001_part -o out
-dotnet build 002_part -o out
+dotnet build cli -o out
+dotnet build gui -o out
 cd out
 touch md5.py optparse.py os.py ntpath.py stat.py UserDict.py types.py textwrap.py string.py
 cp ../*/src/*.py ../stubs/* ../*.py .
